@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class Enemy : MonoBehaviour
 {
+    public float speed = 1f;
+
     public void UpdateEnemyMovement(Player player)
     {
         Vector3 movement = (player.transform.position - transform.position) * speed * Time.deltaTime;

@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class GameManager : MonoBehaviour
 {
+    public Player player;
+    public Enemy[] enemies;
+
     private void Update()
     {
         // Call the UpdatePlayerMovement function on the player

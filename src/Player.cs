@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class Player : MonoBehaviour
 {
+    public float speed = 5f;
+
     public void UpdatePlayerMovement()
     {
         float verticalInput = Input.GetAxis("Vertical");
