@@ -6,7 +6,7 @@ public partial class Enemy : MonoBehaviour
 
     public void UpdateEnemyMovement(Player player)
     {
-        Vector3 movement = (player.transform.position - transform.position) * speed * Time.deltaTime;
+        Vector3 movement = (player.transform.position - transform.position).normalized * speed * Time.deltaTime;
         transform.Translate(movement);
 
         // Limit the enemy's movement within the screen boundaries in both x and y axes

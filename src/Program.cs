@@ -1,4 +1,4 @@
-// The engine's part: builds the scene, then plays a frame an input line: "horizontal vertical seconds".
+// The engine's part: builds the scene, then plays a frame a line: "horizontal vertical seconds".
 using System;
 using System.Linq;
 using System.Reflection;

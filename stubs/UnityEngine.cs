@@ -21,6 +21,8 @@ public struct Vector3
 
     public Vector3(float x, float y, float z) => (this.x, this.y, this.z) = (x, y, z);
 
+    public Vector3 normalized => this * (1 / System.MathF.Max(System.MathF.Sqrt(x * x + y * y + z * z), 1e-5f));
+
     public static Vector3 operator -(Vector3 a, Vector3 b) => new(a.x - b.x, a.y - b.y, a.z - b.z);
 
     public static Vector3 operator *(Vector3 a, float d) => new(a.x * d, a.y * d, a.z * d);
