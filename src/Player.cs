@@ -6,8 +6,7 @@ public partial class Player : MonoBehaviour
 
     public void UpdatePlayerMovement()
     {
-        float verticalInput = Input.GetAxis("Vertical");
-        Vector3 movement = new Vector3(Input.GetAxis("Horizontal"), verticalInput, 0) * speed * Time.deltaTime;
+        Vector3 movement = new Vector3(Input.GetAxis("Horizontal"), Input.GetAxis("Vertical"), 0) * speed * Time.deltaTime;
         transform.Translate(movement);
 
         // Limit the player's movement within the screen boundaries in both x and y axes
